@@ -1,7 +1,5 @@
 using System.Collections.Generic;
 using Obremex.Download.Core;
-using Obremex.Framework.Downloader;
-using Obremex.Framework.Logger;
 using Obremex.Download.Album.QQ;
 using Obremex.Download.Album.Moko;
 using Obremex.Download.Album.Tianya;
@@ -31,6 +29,7 @@ using Obremex.Download.Album.Others;
 using Obremex.Download.Album.WoYao;
 
 using Obremex.Download.Album.RenRen;
+using Obremex.Download.Album.Taobao;
 using System.Runtime.CompilerServices;
 
 namespace Obremex.Download.Album
@@ -93,6 +92,7 @@ namespace Obremex.Download.Album
 			templates.Add(new TopitTemplate());
 			templates.Add(new DuiTangTemplate());
 			templates.Add(new DouBanTemplate());
+			templates.Add(new SingleHtmlPageTemplate());
 
 
 			templates.Add(new DZTemplate());

@@ -1,10 +1,7 @@
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using Obremex.Download.Core;
-using Obremex.Download.DomainTask;
-using Obremex.Download.Algorithm;
 using System.Web;
-using Obremex.Download.Util;
 using System.Runtime.CompilerServices;
 
 namespace Obremex.Download.Album.Alibaba

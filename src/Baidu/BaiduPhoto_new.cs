@@ -1,10 +1,7 @@
 using System.Drawing.Imaging;
 using System.Windows.Forms;
 using Newtonsoft.Json;
-using Obremex.IO;
 using Obremex.AuthorizedCorporation;
-using Obremex.LogManager;
-using Obremex.WebCrawler.Helper;
 
 namespace Obremex.Download.Album.Baidu
 {

@@ -1,8 +1,4 @@
 using Obremex.CommonLib;
-using Obremex.Download.EasyDownload.Script;
-using Obremex.Download.IO;
-using Obremex.Download.Plan;
-using Obremex.Download.Utility;
 using System.Text;
 using System.Web;
 using System.Windows.Forms;

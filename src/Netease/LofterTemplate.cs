@@ -1,6 +1,3 @@
-using Obremex.Framework.ClientBase.Base;
-using Obremex.Download.Album.Bases;
-using Obremex.Download.Album.Base;
 using Obremex.Download.Album.Netease;
 
 namespace Obremex.Download.Album.Netease

@@ -1,5 +1,3 @@
-using Obremex.Download.Album.Base;
-using Obremex.Download.Gather;
 
 namespace Obremex.Download.Album.Others
 {

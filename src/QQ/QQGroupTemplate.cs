@@ -1,4 +1,3 @@
-using Obremex.Download.Output;
 
 namespace Obremex.Download.Album.QQ
 {

@@ -1,7 +1,6 @@
 using System.Web;
 using System.Windows.Forms;
 using Newtonsoft.Json;
-using Obremex.Framework;
 using Obremex.CommonLib;
 
 namespace Obremex.Download.Album.Searcher

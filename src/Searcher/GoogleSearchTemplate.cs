@@ -2,13 +2,8 @@ using System.Drawing.Imaging;
 using System.Windows.Forms;
 using Newtonsoft.Json;
 using Obremex.Download.Album.Searcher;
-using Obremex.Download.Album.Common;
-using Obremex.IO;
 using Obremex.AuthorizedCorporation;
-using Obremex.MultipageTextbox;
-using Obremex.Windows.Forms;
 using System.Collections.Concurrent;
-using MSScriptControl;
 using System.Web;
 
 namespace Obremex.Download.Album.Searcher

@@ -1,7 +1,6 @@
 using System.Windows.Forms;
 using Newtonsoft.Json.Linq;
 using Obremex.CommonLib;
-using Obremex.Download.Album.Base;
 using Obremex.Download.Album.Sina;
 
 namespace Obremex.Download.Album.Sina

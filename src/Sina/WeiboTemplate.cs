@@ -1,4 +1,3 @@
-using Obremex.Download.Utility;
 
 namespace Obremex.Download.Album.Sina
 {

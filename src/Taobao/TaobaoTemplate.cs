@@ -1,7 +1,5 @@
 namespace Obremex.Download.Album.Taobao
 {
-    using Obremex.Download.Framework;
-    using Obremex.Download.Framework.Image;
     using Obremex.Common;
 
     public class TaobaoTemplate : Template
@@ -11,6 +9,11 @@ namespace Obremex.Download.Album.Taobao
             TaobaoSettingForm form = new TaobaoSettingForm();
             // ShowDialog is modal, so CallSetting returns only after the settings form closes.
             form.ShowDialog();
+        }
+
+        public override Site CreateSiteInstance()
+        {
+            return new TaobaoSite { CurrentTemplate = this };
         }
 
         public TaobaoTemplate()

@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using Newtonsoft.Json;
-using Obremex.Framework.Forms;
 
 namespace Obremex.Download.Album.Yupoo
 {

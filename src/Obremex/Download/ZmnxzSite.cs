@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using Obremex.Download.Core;
+using Obremex.Download.Album.Taobao;
 using System.Runtime.CompilerServices;
 
 namespace Obremex.Download

@@ -1,4 +1,5 @@
 using Obremex.Download.Core;
+using Obremex.Download.Album.Taobao;
 using System.Runtime.CompilerServices;
 
 namespace Obremex.Download
