@@ -1,4 +1,5 @@
 using System.Linq;
+using System.Windows.Forms;
 using Obremex.Download.Album;
 using Obremex.Download.Core;
 using Xunit;
@@ -33,5 +34,43 @@ public class TemplateTests
             "StyleTemplate", "ZmnxzTemplate",
         }, templates.Select(t => t.GetType().Name));
         Assert.All(templates, t => Assert.EndsWith("【未授权】", t.Name));
+    }
+
+    [Fact]
+    public void MultiTaskFilterKeepsOnlyMultiTaskTemplatesInOrder()
+    {
+        var templates = TemplateManager.GetUsableTemplate(true, true);
+
+        Assert.Equal(new[]
+        {
+            "YupooTemplate", "HuabanTemplate", "TaobaoTemplate", "AlibabaTemplate", "AliexpressTemplate",
+            "JDTemplate", "AmazonTemplate", "YiHaoDianTemplate", "TopitTemplate", "DuiTangTemplate",
+            "DouBanTemplate", "StyleTemplate", "ZmnxzTemplate",
+        }, templates.Select(t => t.GetType().Name));
+    }
+
+    [Fact]
+    public void CallSettingShowsTheTemplatesDialogModally()
+    {
+        string caption = null;
+        bool modal = false;
+        Timer timer = new Timer { Interval = 200 };
+        timer.Tick += (sender, e) =>
+        {
+            Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault();
+            if (dialog != null)
+            {
+                timer.Stop();
+                caption = dialog.Text;
+                modal = dialog.Modal;
+                dialog.Close();
+            }
+        };
+        timer.Start();
+
+        Find("57070").CallSetting();
+
+        Assert.Equal("阿里巴巴设置", caption);
+        Assert.True(modal);
     }
 }
