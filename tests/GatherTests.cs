@@ -1,0 +1,75 @@
+using System.Collections.Generic;
+using System.Linq;
+using System.Text;
+using Obremex.Download.Core;
+using Xunit;
+
+namespace Downloader.Tests;
+
+/// <summary>
+/// Each test gathers as the start does: the site from the template, init and detach_tasks on the
+/// user's input, then detach_items for each set, with the pages served by a PageServer.
+/// </summary>
+public class GatherTests
+{
+    private const string StylePage = "http://xxx.veikan.cn/t1555.html";
+
+    private static Site Gather(Template template, string input)
+    {
+        Site site = template.CreateSiteInstance();
+        site.StartUrl = input;
+        Assert.True(site.init(input));
+        Assert.True(site.detach_tasks());
+        foreach (Set set in site.SelectedSets)
+        {
+            set.Parent = site;
+            site.detach_items(set);
+        }
+        return site;
+    }
+
+    [Fact]
+    public void StyleTemplateGathersEachPictureCellOfThePage()
+    {
+        string page = "<html><div class=\"r_t_top\"><ul>\n" +
+            "<li class=\"zi\"><a href=\"/c/7.html\">明星惊秀</a></li>\n<li>:</li>\n<li class=\"tu_st\">海边写真</li></ul>\n" +
+            "<div class=\"l_r_c\"><table><tr>\n" +
+            "<td id=\"img_1\"><a href=\"/p/1.html\"><img src=\"http://img.veikan.cn/a/1.jpg\" alt=\"海边\"/></a><title>第一张</title></td>\n" +
+            "<td id=\"img_2\"><a href=\"/p/2.html\"><img src=\"http://img.veikan.cn/a/2.jpg\" alt=\"沙滩\"/></a><title>第二张</title></td>\n" +
+            "</tr></table></div></div></html>";
+        Encoding gb2312 = Encoding.GetEncoding("gb2312");
+        using PageServer server = new PageServer(gb2312, new Dictionary<string, string> { [StylePage] = page });
+
+        Site site = Gather(TemplateTests.Find("2014072000010"), StylePage);
+
+        Set set = Assert.Single(site.SelectedSets);
+        Assert.Equal("明星惊秀", site.Name);
+        Assert.Equal("明星惊秀", set.Name);
+        Assert.Equal(new[] { "1 1 第一张 http://img.veikan.cn/a/_海边_1.jpg", "2 2 第二张 http://img.veikan.cn/a/_沙滩_2.jpg" },
+            set.Photos.Select(p => p.Id + " " + p.Index + " " + p.Name + " " + p.Url));
+    }
+
+    [Fact]
+    public void StyleSiteEndsASetWithoutPhotosWhenThePageFailsOrLacksTheCategoryBlock()
+    {
+        using (new PageServer(Encoding.UTF8, new Dictionary<string, string>()))
+        {
+        }
+        Assert.Empty(Gather(TemplateTests.Find("2014072000010"), StylePage).SelectedSets[0].Photos);
+
+        using PageServer server = new PageServer(Encoding.UTF8, new Dictionary<string, string>
+        {
+            [StylePage] = "<table><td id=\"img_1\"><a><img src=\"http://img.veikan.cn/a/1.jpg\" alt=\"x\"/></a></td></table>",
+        });
+        Set set = Gather(TemplateTests.Find("2014072000010"), StylePage).SelectedSets[0];
+        Assert.Equal("", set.Name);
+        Assert.Empty(set.Photos);
+    }
+
+    [Fact]
+    public void InitRefusesInputThatIsNotTheSitesAddress()
+    {
+        Assert.False(TemplateTests.Find("2014072000010").CreateSiteInstance().init("http://www.example.com/t1555.html"));
+        Assert.False(TemplateTests.Find("2014072000010").CreateSiteInstance().init(""));
+    }
+}
