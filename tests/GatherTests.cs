@@ -71,5 +71,39 @@ public class GatherTests
     {
         Assert.False(TemplateTests.Find("2014072000010").CreateSiteInstance().init("http://www.example.com/t1555.html"));
         Assert.False(TemplateTests.Find("2014072000010").CreateSiteInstance().init(""));
+        Assert.False(TemplateTests.Find("Obremex.Download.ZmnxzTemplate").CreateSiteInstance().init("http://club.zamplus.com/collocation/show/id/1.html\n243426"));
+        Assert.False(TemplateTests.Find("Obremex.Download.ZmnxzTemplate").CreateSiteInstance().init(""));
+    }
+
+    [Fact]
+    public void ZmnxzTemplateGathersThePicturesOfEachOutfitPage()
+    {
+        string first = "http://club.zamplus.com/collocation/show/id/243426.html";
+        string second = "http://club.zamplus.com/collocation/show/id/243427.html";
+        using PageServer server = new PageServer(Encoding.UTF8, new Dictionary<string, string>
+        {
+            [first] = "<html><head><title>休闲 搭配</title></head><body><img src=\"http://img.zamplus.com/m/a.jpg?w=1\"><img src=\"/local.png\"><img class=\"x\" src='https://img.zamplus.com/m/b.jpg'></body></html>",
+            [second] = "<html><head><title> 商务/搭配 </title></head><body><img src=\"http://img.zamplus.com/m/c.jpg\"></body></html>",
+        });
+
+        Site site = Gather(TemplateTests.Find("Obremex.Download.ZmnxzTemplate"), first + "\r\n\r\n" + second);
+
+        Assert.Equal(new[] { "休闲 搭配: 1 a.jpg http://img.zamplus.com/m/a.jpg?w=1, 2 b.jpg https://img.zamplus.com/m/b.jpg", "商务搭配: 1 c.jpg http://img.zamplus.com/m/c.jpg" },
+            site.SelectedSets.Select(s => s.Name + ": " + string.Join(", ", s.Photos.Select(p => p.Index + " " + p.Name + " " + p.Url))));
+    }
+
+    [Fact]
+    public void TaobaoSiteGathersNothingFromAnAddressThatMatchesNoPattern()
+    {
+        string about = "http://club.zamplus.com/about.html";
+        using PageServer server = new PageServer(Encoding.UTF8, new Dictionary<string, string>
+        {
+            [about] = "<title>关于</title><img src=\"http://img.zamplus.com/logo.jpg\">",
+        });
+
+        Set set = Assert.Single(Gather(TemplateTests.Find("Obremex.Download.ZmnxzTemplate"), about).SelectedSets);
+
+        Assert.Null(set.Name);
+        Assert.Empty(set.Photos);
     }
 }
