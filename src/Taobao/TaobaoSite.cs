@@ -55,13 +55,14 @@ namespace Obremex.Download.Album.Taobao
             foreach (Match img in RegexHelper.MatchMultiLine(page, @"<img[^>]+src=[""'](https?://[^""']+)[""']"))
             {
                 string url = img.Groups[1].Value;
-                set.AddPhoto(Item.createPhoto(set, (set.Photos.Count + 1).ToString(), set.Photos.Count + 1, url, CommonLib.Net.Uri.getFilename(url)));
+                int index = set.Photos.Count + 1;
+                set.AddPhoto(Item.createPhoto(set, index.ToString(), index, url, CommonLib.Net.Uri.getFilename(url)));
             }
         }
 
         private static string[] Lines(string text)
         {
-            return text.Split(new[] { '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries).Select(line => line.Trim()).Where(line => line.Length > 0).ToArray();
+            return text.Split('\r', '\n').Select(line => line.Trim()).Where(line => line.Length > 0).ToArray();
         }
     }
 }
