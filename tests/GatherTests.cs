@@ -32,11 +32,11 @@ public class GatherTests
     public void StyleTemplateGathersEachPictureCellOfThePage()
     {
         string page = "<html><div class=\"r_t_top\"><ul>\n" +
-            "<li class=\"zi\"><a href=\"/c/7.html\">明星惊秀</a></li>\n<li>:</li>\n<li class=\"tu_st\">海边写真</li></ul>\n" +
+            "<li class=\"zi\"><a href=\"/c/7.html\">明星惊秀</a></li>\n<li>:</li>\n<li class=\"tu_st\">海边写真</li></ul></div>\n" +
             "<div class=\"l_r_c\"><table><tr>\n" +
-            "<td id=\"img_1\"><a href=\"/p/1.html\"><img src=\"http://img.veikan.cn/a/1.jpg\" alt=\"海边\"/></a><title>第一张</title></td>\n" +
+            "<td id=\"img_1\"><a href=\"/p/1.html\"><img src=\"http://tu.veikan.cn/a/1.jpg\" alt=\"海边\"/></a><title>第一张</title></td>\n" +
             "<td id=\"img_2\"><a href=\"/p/2.html\"><img src=\"http://img.veikan.cn/a/2.jpg\" alt=\"沙滩\"/></a><title>第二张</title></td>\n" +
-            "</tr></table></div></div></html>";
+            "</tr></table></div></html>";
         Encoding gb2312 = Encoding.GetEncoding("gb2312");
         using PageServer server = new PageServer(gb2312, new Dictionary<string, string> { [StylePage] = page });
 

@@ -110,7 +110,7 @@ namespace Obremex.Download
 
 
             //获取图片
-            string v3_temp = Obremex.CommonLib.Util.RegexHelper.MatchOnceSingleLine(v1_temp, @"<div class=""l_r_c"">.+?</table>");
+            string v3_temp = Obremex.CommonLib.Util.RegexHelper.MatchOnceSingleLine(ss, @"<div class=""l_r_c"">.+?</table>");
             System.Text.RegularExpressions.MatchCollection v3_matches = Obremex.CommonLib.Util.RegexHelper.MatchMultiLine(v3_temp, @"<td id=""img_(\d+)"".+?/></a>.+?</td>");
             foreach (System.Text.RegularExpressions.Match v3_item in v3_matches)
             {
@@ -119,7 +119,7 @@ namespace Obremex.Download
                 string v5 = Obremex.CommonLib.Util.RegexHelper.MatchOnceMultiLine(v4_temp, @"<td id=""img_\d+"">[\s\S]+?<img.+?src=""(http.+?)""");
                 if (v5.StartsWith("http://tu"))
                 {
-                    v5 = "http://img" + v5;
+                    v5 = "http://img" + v5.Substring("http://tu".Length);
                 }
                 string v6 = Obremex.CommonLib.Util.RegexHelper.MatchOnceMultiLine(v4_temp, @"<td id=""img_\d+"">[\s\S]+?alt=""(.+?)""");
                 string v9 = Obremex.CommonLib.Util.RegexHelper.MatchOnceMultiLine(v4_temp, "");
