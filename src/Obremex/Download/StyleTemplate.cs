@@ -87,51 +87,51 @@ namespace Obremex.Download
             //这是必须写的代码。在detach_items开始，一定要调用这个方法
             Obremex.Download.Engine.GatherManager.Instance.RunPause();
 
-            string ss = webRequest.getStringData(set.Url, cc, CurrentTemplate.CharSet, 2);
+            string html = webRequest.getStringData(set.Url, cc, CurrentTemplate.CharSet, 2);
 
             // A failed or empty download ends the task with no pictures added.
-            if (string.IsNullOrEmpty(ss))
+            if (string.IsNullOrEmpty(html))
             {
                 return;
             }
 
             //获取主题
-            string v1_temp = Obremex.CommonLib.Util.RegexHelper.MatchOnceSingleLine(ss, @"<div class=""r_t_top"">.+?</div>");
-            string v1 = Obremex.CommonLib.Util.RegexHelper.MatchOnceMultiLine(v1_temp, @"<li class=""zi""><a.+?>(.+?)</a></li>\s*<li>:</li>");
-            // v2 repeats the v1 pattern but matches only when a tu_st item follows the colon; the
-            // set's parent gets that name and the set itself gets v1.
-            string v2 = Obremex.CommonLib.Util.RegexHelper.MatchOnceSingleLine(v1_temp, @"<li class=""zi""><a.+?>(.+?)</a></li>\s*<li>:</li>\s*?<li class=""tu_st"">.+?</li>");
-            set.Parent.Name = v2;
+            string titleBlock = Obremex.CommonLib.Util.RegexHelper.MatchOnceSingleLine(html, @"<div class=""r_t_top"">.+?</div>");
+            string topic = Obremex.CommonLib.Util.RegexHelper.MatchOnceMultiLine(titleBlock, @"<li class=""zi""><a.+?>(.+?)</a></li>\s*<li>:</li>");
+            // parentTopic repeats the topic pattern but matches only when a tu_st item follows the
+            // colon; the set's parent gets that name and the set itself gets topic.
+            string parentTopic = Obremex.CommonLib.Util.RegexHelper.MatchOnceSingleLine(titleBlock, @"<li class=""zi""><a.+?>(.+?)</a></li>\s*<li>:</li>\s*?<li class=""tu_st"">.+?</li>");
+            set.Parent.Name = parentTopic;
 
-            set.GenerateName(v1);
+            set.GenerateName(topic);
 
-            Obremex.CommonLib.App.Log.OutputInfo(v2);
-            Obremex.CommonLib.App.Log.OutputInfo(v1);
+            Obremex.CommonLib.App.Log.OutputInfo(parentTopic);
+            Obremex.CommonLib.App.Log.OutputInfo(topic);
 
 
             //获取图片
-            string v3_temp = Obremex.CommonLib.Util.RegexHelper.MatchOnceSingleLine(ss, @"<div class=""l_r_c"">.+?</table>");
-            System.Text.RegularExpressions.MatchCollection v3_matches = Obremex.CommonLib.Util.RegexHelper.MatchMultiLine(v3_temp, @"<td id=""img_(\d+)"".+?/></a>.+?</td>");
-            foreach (System.Text.RegularExpressions.Match v3_item in v3_matches)
+            string pictureTable = Obremex.CommonLib.Util.RegexHelper.MatchOnceSingleLine(html, @"<div class=""l_r_c"">.+?</table>");
+            System.Text.RegularExpressions.MatchCollection pictureCells = Obremex.CommonLib.Util.RegexHelper.MatchMultiLine(pictureTable, @"<td id=""img_(\d+)"".+?/></a>.+?</td>");
+            foreach (System.Text.RegularExpressions.Match pictureCell in pictureCells)
             {
-                string v4_temp = v3_item.Value;
-                string v4 = Obremex.CommonLib.Util.RegexHelper.MatchOnceMultiLine(v4_temp, @"id=""img_(\d+)"""); //序号
-                string v5 = Obremex.CommonLib.Util.RegexHelper.MatchOnceMultiLine(v4_temp, @"<td id=""img_\d+"">[\s\S]+?<img.+?src=""(http.+?)""");
-                if (v5.StartsWith("http://tu"))
+                string cellHtml = pictureCell.Value;
+                string id = Obremex.CommonLib.Util.RegexHelper.MatchOnceMultiLine(cellHtml, @"id=""img_(\d+)"""); //序号
+                string imageUrl = Obremex.CommonLib.Util.RegexHelper.MatchOnceMultiLine(cellHtml, @"<td id=""img_\d+"">[\s\S]+?<img.+?src=""(http.+?)""");
+                if (imageUrl.StartsWith("http://tu"))
                 {
-                    v5 = "http://img" + v5.Substring("http://tu".Length);
+                    imageUrl = "http://img" + imageUrl.Substring("http://tu".Length);
                 }
-                string v6 = Obremex.CommonLib.Util.RegexHelper.MatchOnceMultiLine(v4_temp, @"<td id=""img_\d+"">[\s\S]+?alt=""(.+?)""");
-                string v9 = Obremex.CommonLib.Util.RegexHelper.MatchOnceMultiLine(v4_temp, "");
-                string v7 = Obremex.CommonLib.Net.Uri.getFilename(v5);
+                string alt = Obremex.CommonLib.Util.RegexHelper.MatchOnceMultiLine(cellHtml, @"<td id=""img_\d+"">[\s\S]+?alt=""(.+?)""");
+                string prefix = Obremex.CommonLib.Util.RegexHelper.MatchOnceMultiLine(cellHtml, "");
+                string fileName = Obremex.CommonLib.Net.Uri.getFilename(imageUrl);
                 // Every occurrence of the file name inside the link is replaced, not only the last
                 // path part, so a folder with the same name would also get the prefixes.
-                v5 = v5.Replace(v7, v9+'_'+v6+'_'+v7);
+                imageUrl = imageUrl.Replace(fileName, prefix+'_'+alt+'_'+fileName);
 
-                string v8 = Obremex.CommonLib.Util.RegexHelper.MatchOnceMultiLine(v4_temp, @"title>(.+?)</");
+                string title = Obremex.CommonLib.Util.RegexHelper.MatchOnceMultiLine(cellHtml, @"title>(.+?)</");
                 // The picture number is the photo count before adding plus one, so the first
                 // picture found gets 1.
-                set.AddPhoto(Obremex.Download.Core.Item.createPhoto(set, v4, set.Photos.Count + 1, v5, v8));
+                set.AddPhoto(Obremex.Download.Core.Item.createPhoto(set, id, set.Photos.Count + 1, imageUrl, title));
             }
         }
     }
