@@ -37,8 +37,7 @@ public class GatherTests
             "<td id=\"img_1\"><a href=\"/p/1.html\"><img src=\"http://tu.veikan.cn/a/1.jpg\" alt=\"海边\"/></a><title>第一张</title></td>\n" +
             "<td id=\"img_2\"><a href=\"/p/2.html\"><img src=\"http://img.veikan.cn/a/2.jpg\" alt=\"沙滩\"/></a><title>第二张</title></td>\n" +
             "</tr></table></div></html>";
-        Encoding gb2312 = Encoding.GetEncoding("gb2312");
-        using PageServer server = new PageServer(gb2312, new Dictionary<string, string> { [StylePage] = page });
+        using PageServer server = new PageServer(Encoding.GetEncoding("gb2312"), new Dictionary<string, string> { [StylePage] = page });
 
         Site site = Gather(TemplateTests.Find("2014072000010"), StylePage);
 
